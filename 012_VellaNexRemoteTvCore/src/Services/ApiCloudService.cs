@@ -3,13 +3,14 @@ namespace VellaNex.RemoteTv.Core.Services
     using MvvmCross.Platform;
     using PCLCrypto;
     using ApiClient;
+    using Interfaces;
     using System;
     using System.Text;
 
     /// <summary>
     /// Builds the signed application key that accompanies cloud API requests.
     /// </summary>
-    public class ApiCloudService
+    public class ApiCloudService : IApiCloudService
     {
         #region Fields
 

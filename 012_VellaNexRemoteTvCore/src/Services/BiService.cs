@@ -50,7 +50,7 @@ namespace VellaNex.RemoteTv.Core.Services
         public async Task<bool> PostChannelRecord(string openId, string channelId, int count)
         {
             // Placeholders are filled in order: openId, channelId, count.
-            var url = string.Format(UriConstant.ObrinixServerUri.Map["POST_USER_ORDER_RECORD"], openId, channelId, count);
+            var url = string.Format(UriConstant.ObrinixServerUri.Map["POST_USER_CHANNEL_RECORD"], openId, channelId, count);
             var result = false;
             using (var httpClient = new HttpClient())
             {

@@ -5,7 +5,6 @@ namespace VellaNex.RemoteTv.Core.ViewModels
     using Interfaces;
     using Repositories;
     using Services;
-    using Strategys;
     using MvvmCross.Platform;
     using MvvmCross.Plugins.Sqlite;
     using Acr.UserDialogs;

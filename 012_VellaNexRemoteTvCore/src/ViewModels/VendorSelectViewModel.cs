@@ -3,7 +3,6 @@ namespace VellaNex.RemoteTv.Core.ViewModels
     using Interfaces;
     using System.Linq;
     using System.Threading.Tasks;
-    using Strategys;
     using MvvmCross.Platform;
     using Acr.UserDialogs;
     using Cheesebaron.MvxPlugins.Settings.Interfaces;
