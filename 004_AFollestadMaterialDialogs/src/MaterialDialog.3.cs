@@ -5,10 +5,8 @@ using Android.Runtime;
 namespace AFollestad.MaterialDialogs
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.afollestad.materialdialogs']/class[@name='MaterialDialog']"
-	[global::Android.Runtime.Register ("com/afollestad/materialdialogs/MaterialDialog", DoNotGenerateAcw=true)]
 	public partial class MaterialDialog : global::AFollestad.MaterialDialogs.DialogBase, global::Android.Views.View.IOnClickListener, global::Android.Widget.AdapterView.IOnItemClickListener {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.afollestad.materialdialogs']/class[@name='MaterialDialog']/class[@name='Builder']"
-		[global::Android.Runtime.Register ("com/afollestad/materialdialogs/MaterialDialog$Builder", DoNotGenerateAcw=true)]
 		public partial class Builder : global::Java.Lang.Object {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.afollestad.materialdialogs']/class[@name='MaterialDialog']/class[@name='Builder']/field[@name='listCallbackMultiChoice']"
 			[Register ("listCallbackMultiChoice")]
@@ -573,19 +571,6 @@ namespace AFollestad.MaterialDialogs
 				} finally {
 				}
 			}
-
-#pragma warning disable 0169
-			/// <summary>
-			/// Same caching pattern as the handlers above; the delegate is built at most once per
-			/// process, apart from a harmless race on first use.
-			/// </summary>
-			static Delegate GetBackgroundColorRes_IHandler ()
-			{
-				if (cb_backgroundColorRes_I == null)
-					cb_backgroundColorRes_I = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, IntPtr>) n_BackgroundColorRes_I);
-				return cb_backgroundColorRes_I;
-			}
-#pragma warning restore 0169
 		}
 	}
 }

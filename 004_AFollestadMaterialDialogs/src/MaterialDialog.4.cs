@@ -13,7 +13,7 @@ using System;
 using Java.Interop;
 
 namespace AFollestad.MaterialDialogs {
-	public partial class MaterialDialog : AFollestad.MaterialDialogs.DialogBase, global::Android.Views.View.IOnClickListener, global::Android.Widget.AdapterView.IOnItemClickListener, IJavaObject, IDisposable
+	public partial class MaterialDialog : global::AFollestad.MaterialDialogs.DialogBase, global::Android.Views.View.IOnClickListener, global::Android.Widget.AdapterView.IOnItemClickListener
 	{
 		public partial class Builder : global::Java.Lang.Object {
 #pragma warning disable 0169

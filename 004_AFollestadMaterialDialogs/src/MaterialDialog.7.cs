@@ -497,12 +497,6 @@ namespace AFollestad.MaterialDialogs {
 				}
 			}
 
-			/// <summary>
-			/// This field caches the delegate for the CharSequence overload of title. It is null
-			/// until the first request for the handler.
-			/// </summary>
-			static Delegate cb_title_Ljava_lang_CharSequence_;
-
 			static Delegate GetTitle_Ljava_lang_CharSequence_Handler ()
 			{
 				if (cb_title_Ljava_lang_CharSequence_ == null)
@@ -520,6 +514,27 @@ namespace AFollestad.MaterialDialogs {
 				global::Java.Lang.ICharSequence p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_p0, JniHandleOwnership.DoNotTransfer);
 				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Title (p0));
 				return __ret;
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.afollestad.materialdialogs']/class[@name='MaterialDialog.Builder']/method[@name='title' and count(parameter)=1 and parameter[1][@type='java.lang.CharSequence']]"
+			[global::Android.Runtime.Register ("title", "(Ljava/lang/CharSequence;)Lcom/afollestad/materialdialogs/MaterialDialog$Builder;", "GetTitle_Ljava_lang_CharSequence_Handler")]
+			public virtual unsafe global::AFollestad.MaterialDialogs.MaterialDialog.Builder Title (global::Java.Lang.ICharSequence p0)
+			{
+				if (id_title_Ljava_lang_CharSequence_ == IntPtr.Zero)
+					id_title_Ljava_lang_CharSequence_ = JNIEnv.GetMethodID (class_ref, "title", "(Ljava/lang/CharSequence;)Lcom/afollestad/materialdialogs/MaterialDialog$Builder;");
+
+				IntPtr native_p0 = CharSequence.ToLocalJniHandle (p0);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					if (GetType () == ThresholdType) {
+						return global::Java.Lang.Object.GetObject<global::AFollestad.MaterialDialogs.MaterialDialog.Builder> (JNIEnv.CallObjectMethod  (Handle, id_title_Ljava_lang_CharSequence_, __args), JniHandleOwnership.TransferLocalRef);
+					} else {
+						return global::Java.Lang.Object.GetObject<global::AFollestad.MaterialDialogs.MaterialDialog.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "title", "(Ljava/lang/CharSequence;)Lcom/afollestad/materialdialogs/MaterialDialog$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					}
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 			#endregion
 		} // Builder

@@ -478,6 +478,30 @@ namespace AFollestad.MaterialDialogs {
 
 		static IntPtr id_getSelectedIndex;
 		static IntPtr id_setSelectedIndex_I;
+		public virtual unsafe int SelectedIndex {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.afollestad.materialdialogs']/class[@name='MaterialDialog']/method[@name='getSelectedIndex' and count(parameter)=0]"
+			[Register ("getSelectedIndex", "()I", "GetGetSelectedIndexHandler")]
+			get {
+				if (id_getSelectedIndex == IntPtr.Zero)
+					id_getSelectedIndex = JNIEnv.GetMethodID (class_ref, "getSelectedIndex", "()I");
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_getSelectedIndex);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSelectedIndex", "()I"));
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.afollestad.materialdialogs']/class[@name='MaterialDialog']/method[@name='setSelectedIndex' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setSelectedIndex", "(I)V", "GetSetSelectedIndex_IHandler")]
+			set {
+				if (id_setSelectedIndex_I == IntPtr.Zero)
+					id_setSelectedIndex_I = JNIEnv.GetMethodID (class_ref, "setSelectedIndex", "(I)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setSelectedIndex_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSelectedIndex", "(I)V"), __args);
+			}
+		}
 
 		static IntPtr id_getContentView;
 		public global::Android.Widget.TextView ContentView {
@@ -615,6 +639,52 @@ namespace AFollestad.MaterialDialogs {
 				// Java setMaxProgress as they are.
 				JNIEnv.CallVoidMethod (Handle, id_setMaxProgress_I, new JValue (value));
 			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.afollestad.materialdialogs']/class[@name='MaterialDialog']/method[@name='onClick' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
+		[Register ("onClick", "(Landroid/view/View;)V", "")]
+		public unsafe void OnClick (global::Android.Views.View p0)
+		{
+			if (id_onClick_Landroid_view_View_ == IntPtr.Zero)
+				id_onClick_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onClick", "(Landroid/view/View;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			// onClick is final in Java, so there is no subclass branch.
+			JNIEnv.CallVoidMethod (Handle, id_onClick_Landroid_view_View_, __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetOnItemClick_Landroid_widget_AdapterView_Landroid_view_View_IJHandler ()
+		{
+			if (cb_onItemClick_Landroid_widget_AdapterView_Landroid_view_View_IJ == null)
+				cb_onItemClick_Landroid_widget_AdapterView_Landroid_view_View_IJ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, int, long>) n_OnItemClick_Landroid_widget_AdapterView_Landroid_view_View_IJ);
+			return cb_onItemClick_Landroid_widget_AdapterView_Landroid_view_View_IJ;
+		}
+
+		static void n_OnItemClick_Landroid_widget_AdapterView_Landroid_view_View_IJ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, int p2, long p3)
+		{
+			global::AFollestad.MaterialDialogs.MaterialDialog __this = global::Java.Lang.Object.GetObject<global::AFollestad.MaterialDialogs.MaterialDialog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Widget.AdapterView p0 = global::Java.Lang.Object.GetObject<global::Android.Widget.AdapterView> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.View p1 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.OnItemClick (p0, p1, p2, p3);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.afollestad.materialdialogs']/class[@name='MaterialDialog']/method[@name='onItemClick' and count(parameter)=4 and parameter[1][@type='android.widget.AdapterView&lt;?&gt;'] and parameter[2][@type='android.view.View'] and parameter[3][@type='int'] and parameter[4][@type='long']]"
+		[Register ("onItemClick", "(Landroid/widget/AdapterView;Landroid/view/View;IJ)V", "GetOnItemClick_Landroid_widget_AdapterView_Landroid_view_View_IJHandler")]
+		public virtual unsafe void OnItemClick (global::Android.Widget.AdapterView p0, global::Android.Views.View p1, int p2, long p3)
+		{
+			if (id_onItemClick_Landroid_widget_AdapterView_Landroid_view_View_IJ == IntPtr.Zero)
+				id_onItemClick_Landroid_widget_AdapterView_Landroid_view_View_IJ = JNIEnv.GetMethodID (class_ref, "onItemClick", "(Landroid/widget/AdapterView;Landroid/view/View;IJ)V");
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onItemClick_Landroid_widget_AdapterView_Landroid_view_View_IJ, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onItemClick", "(Landroid/widget/AdapterView;Landroid/view/View;IJ)V"), __args);
 		}
 
 		static IntPtr id_getTitleView;

@@ -4,17 +4,9 @@ using Android.Runtime;
 namespace AFollestad.MaterialDialogs {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.afollestad.materialdialogs']/class[@name='MaterialDialog']"
-	[global::Android.Runtime.Register ("com/afollestad/materialdialogs/MaterialDialog", DoNotGenerateAcw=true)]
 	public partial class MaterialDialog : global::AFollestad.MaterialDialogs.DialogBase, global::Android.Views.View.IOnClickListener, global::Android.Widget.AdapterView.IOnItemClickListener {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.afollestad.materialdialogs']/class[@name='MaterialDialog.Builder']"
-		[global::Android.Runtime.Register ("com/afollestad/materialdialogs/MaterialDialog$Builder", DoNotGenerateAcw=true)]
 		public partial class Builder : global::Java.Lang.Object {
-			/// <summary>
-			/// One delegate per Java method, created on the first request and kept in this static
-			/// field. The static reference keeps the delegate alive for as long as Java may call
-			/// through the native pointer registered from it.
-			/// </summary>
-			static Delegate cb_backgroundColorRes_I;
 #pragma warning disable 0169
 			/// <summary>
 			/// Reached through the connector name "GetBackgroundColorRes_IHandler" in the Register
@@ -71,7 +63,6 @@ namespace AFollestad.MaterialDialogs {
 			/// btnSelector(int) follows the same delegate, handler and dispatch pattern as
 			/// backgroundColorRes.
 			/// </summary>
-			static Delegate cb_btnSelector_I;
 #pragma warning disable 0169
 			static Delegate GetBtnSelector_IHandler ()
 			{
@@ -114,7 +105,6 @@ namespace AFollestad.MaterialDialogs {
 			/// The btnSelector(int, DialogAction) overload needs its own delegate and method ID
 			/// fields. Both overloads share the Java name, but each has its own signature.
 			/// </summary>
-			static Delegate cb_btnSelector_ILcom_afollestad_materialdialogs_DialogAction_;
 #pragma warning disable 0169
 			static Delegate GetBtnSelector_ILcom_afollestad_materialdialogs_DialogAction_Handler ()
 			{
@@ -165,7 +155,6 @@ namespace AFollestad.MaterialDialogs {
 			/// btnSelectorStacked(int) uses the same pattern as btnSelector(int), under its own
 			/// Java name and cached ID.
 			/// </summary>
-			static Delegate cb_btnSelectorStacked_I;
 #pragma warning disable 0169
 			static Delegate GetBtnSelectorStacked_IHandler ()
 			{
@@ -205,7 +194,6 @@ namespace AFollestad.MaterialDialogs {
 			/// btnStackedGravity takes a GravityEnum. That is a Java object, so it travels as a
 			/// reference, not as an int.
 			/// </summary>
-			static Delegate cb_btnStackedGravity_Lcom_afollestad_materialdialogs_GravityEnum_;
 #pragma warning disable 0169
 			static Delegate GetBtnStackedGravity_Lcom_afollestad_materialdialogs_GravityEnum_Handler ()
 			{
@@ -248,7 +236,6 @@ namespace AFollestad.MaterialDialogs {
 			/// build() returns a MaterialDialog rather than a Builder, so it ends a chain of
 			/// builder calls.
 			/// </summary>
-			static Delegate cb_build;
 #pragma warning disable 0169
 			static Delegate GetBuildHandler ()
 			{
@@ -292,7 +279,6 @@ namespace AFollestad.MaterialDialogs {
 			/// buttonsGravity takes a GravityEnum, like btnStackedGravity, but is a separate Java
 			/// method with its own delegate and ID.
 			/// </summary>
-			static Delegate cb_buttonsGravity_Lcom_afollestad_materialdialogs_GravityEnum_;
 #pragma warning disable 0169
 			static Delegate GetButtonsGravity_Lcom_afollestad_materialdialogs_GravityEnum_Handler ()
 			{
@@ -331,7 +317,6 @@ namespace AFollestad.MaterialDialogs {
 			/// callback registers a ButtonCallback on the Java builder. The managed wrapper passes
 			/// the Java handle through and keeps nothing of its own.
 			/// </summary>
-			static Delegate cb_callback_Lcom_afollestad_materialdialogs_MaterialDialog_ButtonCallback_;
 #pragma warning disable 0169
 			static Delegate GetCallback_Lcom_afollestad_materialdialogs_MaterialDialog_ButtonCallback_Handler ()
 			{
@@ -372,7 +357,6 @@ namespace AFollestad.MaterialDialogs {
 			/// cancelListener takes Android's DialogInterface.OnCancelListener, which is bound as
 			/// IDialogInterfaceOnCancelListener.
 			/// </summary>
-			static Delegate cb_cancelListener_Landroid_content_DialogInterface_OnCancelListener_;
 #pragma warning disable 0169
 			static Delegate GetCancelListener_Landroid_content_DialogInterface_OnCancelListener_Handler ()
 			{
@@ -413,7 +397,6 @@ namespace AFollestad.MaterialDialogs {
 			/// cancelable takes a Java boolean, marked by the JNI type code Z in its signature and
 			/// field names.
 			/// </summary>
-			static Delegate cb_cancelable_Z;
 #pragma warning disable 0169
 			static Delegate GetCancelable_ZHandler ()
 			{
@@ -451,7 +434,6 @@ namespace AFollestad.MaterialDialogs {
 			/// <summary>
 			/// content(int) takes a Java int, the "I" in its signature.
 			/// </summary>
-			static Delegate cb_content_I;
 #pragma warning disable 0169
 			static Delegate GetContent_IHandler ()
 			{
@@ -488,7 +470,6 @@ namespace AFollestad.MaterialDialogs {
 			/// content(int, Object...) covers the Java varargs overload. Java passes the variable
 			/// arguments as a single Object array.
 			/// </summary>
-			static Delegate cb_content_IarrayLjava_lang_Object_;
 #pragma warning disable 0169
 			static Delegate GetContent_IarrayLjava_lang_Object_Handler ()
 			{
@@ -557,7 +538,6 @@ namespace AFollestad.MaterialDialogs {
 			/// content(CharSequence) gets its own cached delegate, following the same pattern as
 			/// the other overloads.
 			/// </summary>
-			static Delegate cb_content_Ljava_lang_CharSequence_;
 #pragma warning disable 0169
 			static Delegate GetContent_Ljava_lang_CharSequence_Handler ()
 			{
