@@ -26,6 +26,31 @@ namespace Com.Github.Paolorotolo.Appintro {
 		/// </summary>
 		protected ViewPageTransformer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		static IntPtr id_ctor_Lcom_github_paolorotolo_appintro_ViewPageTransformer_TransformType_;
+		[Register (".ctor", "(Lcom/github/paolorotolo/appintro/ViewPageTransformer$TransformType;)V", "")]
+		public unsafe ViewPageTransformer (global::Com.Github.Paolorotolo.Appintro.ViewPageTransformer.TransformType p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (((object) this).GetType () != typeof (ViewPageTransformer)) {
+				SetHandle (
+						JNIEnv.StartCreateInstance (((object) this).GetType (), "(Lcom/github/paolorotolo/appintro/ViewPageTransformer$TransformType;)V", __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(Lcom/github/paolorotolo/appintro/ViewPageTransformer$TransformType;)V", __args);
+				return;
+			}
+
+			if (id_ctor_Lcom_github_paolorotolo_appintro_ViewPageTransformer_TransformType_ == IntPtr.Zero)
+				id_ctor_Lcom_github_paolorotolo_appintro_ViewPageTransformer_TransformType_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/github/paolorotolo/appintro/ViewPageTransformer$TransformType;)V");
+			SetHandle (
+					JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_github_paolorotolo_appintro_ViewPageTransformer_TransformType_, __args),
+					JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_github_paolorotolo_appintro_ViewPageTransformer_TransformType_, __args);
+		}
+
 		static Delegate cb_transformPage_Landroid_view_View_F;
 		static Delegate GetTransformPage_Landroid_view_View_FHandler ()
 		{
