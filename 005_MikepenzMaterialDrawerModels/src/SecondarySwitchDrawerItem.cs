@@ -1,7 +1,7 @@
 using System;
 using Android.Runtime;
 using Android.Support.V7.Widget;
-using Com.Mikepenz.Materialdrawer.Interfaces;
+using Mikepenz.MaterialDrawer.Interfaces;
 using Mikepenz.MaterialDrawer.Models.Utils;
 
 namespace Mikepenz.MaterialDrawer.Models
