@@ -31,9 +31,7 @@ namespace Com.Flaviofaria.Kenburnsview
         }
 
         protected override global::System.Type ThresholdType {
-            // Reports the interface type, so GetType never equals it and calls below always take
-            // the nonvirtual branch.
-            get { return typeof (ITransitionGenerator); }
+            get { return typeof (ITransitionGeneratorInvoker); }
         }
 
         // Only created by the runtime when a Java interface reference is marshalled into managed
@@ -51,8 +49,6 @@ namespace Com.Flaviofaria.Kenburnsview
             __args [0] = new JValue (p0);
             __args [1] = new JValue (p1);
             global::Com.Flaviofaria.Kenburnsview.Transition __ret;
-            // Because ThresholdType is the interface, this comparison is always false for an
-            // invoker instance.
             if (GetType () == ThresholdType)
                 __ret = global::Java.Lang.Object.GetObject<global::Com.Flaviofaria.Kenburnsview.Transition> (JNIEnv.CallObjectMethod  (Handle, id_generateNextTransition_Landroid_graphics_RectF_Landroid_graphics_RectF_, __args), JniHandleOwnership.TransferLocalRef);
             else

@@ -92,6 +92,78 @@ namespace Link.Fls.Swipestack
 		}
 
 		/// <summary>
+		/// Holds the one stack-listener implementor shared by StackEmpty, ViewSwipedToLeft and
+		/// ViewSwipedToRight, handed to the Java view through SetListener.
+		/// </summary>
+		WeakReference weak_implementor_SetListener;
+
+		public event EventHandler StackEmpty
+		{
+			add
+			{
+				EventHelper.AddEventHandler<ISwipeStackListener, ISwipeStackListenerImplementor>(
+					ref weak_implementor_SetListener,
+					__CreateISwipeStackListenerImplementor,
+					SetListener,
+					__h => __h.OnStackEmptyHandler += value
+				);
+			}
+			remove
+			{
+				EventHelper.RemoveEventHandler<ISwipeStackListener, ISwipeStackListenerImplementor>(
+					ref weak_implementor_SetListener,
+					ISwipeStackListenerImplementor.__IsEmpty,
+					__v => SetListener(null),
+					__h => __h.OnStackEmptyHandler -= value
+				);
+			}
+		}
+
+		public event EventHandler<ViewSwipedToLeftEventArgs> ViewSwipedToLeft
+		{
+			add
+			{
+				EventHelper.AddEventHandler<ISwipeStackListener, ISwipeStackListenerImplementor>(
+					ref weak_implementor_SetListener,
+					__CreateISwipeStackListenerImplementor,
+					SetListener,
+					__h => __h.OnViewSwipedToLeftHandler += value
+				);
+			}
+			remove
+			{
+				EventHelper.RemoveEventHandler<ISwipeStackListener, ISwipeStackListenerImplementor>(
+					ref weak_implementor_SetListener,
+					ISwipeStackListenerImplementor.__IsEmpty,
+					__v => SetListener(null),
+					__h => __h.OnViewSwipedToLeftHandler -= value
+				);
+			}
+		}
+
+		public event EventHandler<ViewSwipedToRightEventArgs> ViewSwipedToRight
+		{
+			add
+			{
+				EventHelper.AddEventHandler<ISwipeStackListener, ISwipeStackListenerImplementor>(
+					ref weak_implementor_SetListener,
+					__CreateISwipeStackListenerImplementor,
+					SetListener,
+					__h => __h.OnViewSwipedToRightHandler += value
+				);
+			}
+			remove
+			{
+				EventHelper.RemoveEventHandler<ISwipeStackListener, ISwipeStackListenerImplementor>(
+					ref weak_implementor_SetListener,
+					ISwipeStackListenerImplementor.__IsEmpty,
+					__v => SetListener(null),
+					__h => __h.OnViewSwipedToRightHandler -= value
+				);
+			}
+		}
+
+		/// <summary>
 		/// Factory for the stack-listener implementor. The sender it passes is this view, so event
 		/// handlers get the SwipeStack as sender.
 		/// </summary>

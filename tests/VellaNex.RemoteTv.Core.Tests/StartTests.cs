@@ -65,6 +65,10 @@ namespace VellaNex.RemoteTv.Core.Tests
                 Assert.Equal(Enumerable.Range(0, 7), channelDict.Keys);
                 Assert.All(channelDict.Values, Assert.Empty);
                 Assert.Empty(await main.GetHotProgram());
+                Assert.All((await main.GetProgramListItemGroupByProgramTypeDict()).Values, Assert.Empty);
+                Assert.Empty(await main.GetProgramListItemGroupByChannelType("1"));
+                Assert.Empty(await main.GetProgramListItemGroupByProgramType("1"));
+                Assert.Empty(await main.GetSearchProgram("新闻"));
                 Assert.Empty(await Mvx.IocConstruct<VendorSelectViewModel>().GetProvinces());
             }
             finally

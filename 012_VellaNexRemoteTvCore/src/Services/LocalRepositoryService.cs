@@ -200,7 +200,7 @@ namespace VellaNex.RemoteTv.Core.Services
                 CachedTime = DateTime.Now,
                 DataJson = JsonConvert.SerializeObject(data)
             })
-            .ContinueWith(result => Mvx.Trace("Insert UserStarChannelCached Successed! Message:" + result.Exception));
+            .ContinueWith(result => Mvx.Trace("Insert UserCommentCached Successed! Message:" + result.Exception));
         }
 
         public async Task<List<ProgramComment>> GetUserCommentCachedAsync()

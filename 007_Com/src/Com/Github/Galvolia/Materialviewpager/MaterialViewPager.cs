@@ -974,7 +974,8 @@ namespace Com.Github.Galvolia.Materialviewpager {
 		}
 
 		/// <summary>
-		/// The first assignment creates the implementor. Later assignments replace its delegate.
+		/// The first assignment creates the implementor and hands it to Java through
+		/// SetMaterialViewPagerListener. Later assignments replace its delegate.
 		/// The getter returns null when no implementor exists or it has been collected.
 		/// </summary>
 		public global::Com.Github.Galvolia.Materialviewpager.MaterialViewPager.Handler MaterialViewPagerHandler {
@@ -990,6 +991,7 @@ namespace Com.Github.Galvolia.Materialviewpager {
 				if (impl == null) {
 					impl = new MaterialViewPager.IListenerImplementor ();
 					ImplMaterialViewPager = impl;
+					SetMaterialViewPagerListener (impl);
 				}
 				impl.Handler = value;
 			}

@@ -1,0 +1,4 @@
+using Xunit;
+
+// Every test reads the stand-in VM's one shared call log, so tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
