@@ -12,7 +12,7 @@ namespace VellaNex.Bindings.Example
 		public static void Run()
 		{
 			var context = new Android.App.Activity();
-			MaterialDialog dialog = new MaterialDialog.Builder(context)
+			new MaterialDialog.Builder(context)
 				.Title(new Java.Lang.String("Pick a category"))
 				.Content("One of these is shown first.")
 				.PositiveText("Choose")
@@ -22,7 +22,6 @@ namespace VellaNex.Bindings.Example
 				.Callback(new Buttons())
 				.ButtonsGravity(GravityEnum.Center)
 				.Show();
-			Console.WriteLine("Shown: " + (dialog != null));
 			ThemeSingleton.Get();
 		}
 

@@ -28,7 +28,7 @@ namespace VellaNex.Bindings.Example
 			field.MaxCharacters = 40;
 			field.AddValidator(new EmailValidator("Not an email address"));
 			bool valid = field.Validate();
-			Console.WriteLine("validated: " + valid + " (the stand-in's Java returns false)");
+			Console.WriteLine("validated: " + valid);
 		}
 	}
 }
