@@ -18,8 +18,8 @@ using Microsoft.Extensions.DependencyInjection;
 namespace TvListingServer
 {
     /// <summary>
-    /// Builds the server; tests call Create, StartAsync and read the kept posts from the
-    /// ListingStore service (app.Services) or by GET on the path they were posted to.
+    /// Builds the server; tests call Create, StartAsync and read its data (ListingData) and the
+    /// kept posts (ListingStore) from app.Services, or the posts by GET on the path they were posted to.
     /// </summary>
     public static class ServerApp
     {
@@ -40,6 +40,7 @@ namespace TvListingServer
             foreach (var c in data.Channels)
                 c.Programs = c.Programs.OrderBy(p => Start(p)).ToList();
             var store = new ListingStore();
+            builder.Services.AddSingleton(data);
             builder.Services.AddSingleton(store);
             var app = builder.Build();
 

@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
-using System.Text.Json;
 using System.Threading.Tasks;
 using Cheesebaron.MvxPlugins.Settings.Interfaces;
 using Microsoft.AspNetCore.Builder;
@@ -23,19 +22,16 @@ namespace VellaNex.RemoteTv.Core.Tests
 {
     /// <summary>
     /// One listing server for every server test, reached as the HTTP proxy; it notes the show
-    /// dates asked for. Data is its data.json, each schedule in time order as the server keeps it.
+    /// dates asked for.
     /// </summary>
     public class ServerFixture : IDisposable
     {
         private readonly IWebProxy proxy = HttpClient.DefaultProxy;
         public readonly WebApplication App = Server.ServerApp.Create(new[] { "--urls", "http://127.0.0.1:0" });
-        public readonly Server.ListingData Data = JsonSerializer.Deserialize<Server.ListingData>(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data.json")));
         public readonly ConcurrentQueue<string> ShowDates = new ConcurrentQueue<string>();
 
         public ServerFixture()
         {
-            foreach (var c in Data.Channels)
-                c.Programs = c.Programs.OrderBy(p => p.ShowTime, StringComparer.Ordinal).ToList();
             App.Use((context, next) =>
             {
                 if (context.Request.Query.TryGetValue("showDate", out var date))
@@ -45,6 +41,8 @@ namespace VellaNex.RemoteTv.Core.Tests
             App.StartAsync().Wait();
             HttpClient.DefaultProxy = new WebProxy(App.Urls.First());
         }
+
+        public Server.ListingData Data => App.Services.GetRequiredService<Server.ListingData>();
 
         public Server.ListingStore Store => App.Services.GetRequiredService<Server.ListingStore>();
 
