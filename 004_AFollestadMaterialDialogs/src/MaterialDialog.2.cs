@@ -6,6 +6,29 @@ namespace AFollestad.MaterialDialogs
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.afollestad.materialdialogs']/class[@name='MaterialDialog']"
 	public partial class MaterialDialog : global::AFollestad.MaterialDialogs.DialogBase, global::Android.Views.View.IOnClickListener, global::Android.Widget.AdapterView.IOnItemClickListener {
 
+#pragma warning disable 0169
+	static Delegate GetSetSelectedIndices_arrayLjava_lang_Integer_Handler ()
+	{
+		if (cb_setSelectedIndices_arrayLjava_lang_Integer_ == null)
+			cb_setSelectedIndices_arrayLjava_lang_Integer_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetSelectedIndices_arrayLjava_lang_Integer_);
+		return cb_setSelectedIndices_arrayLjava_lang_Integer_;
+	}
+
+	/// <summary>
+	/// Java calls this for setSelectedIndices(Integer[]) on a bound instance, so a managed
+	/// override receives the indices. The Java array belongs to the caller; changes the override
+	/// makes to the managed copy are written back into it.
+	/// </summary>
+	static void n_SetSelectedIndices_arrayLjava_lang_Integer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+	{
+		global::AFollestad.MaterialDialogs.MaterialDialog __this = global::AFollestad.MaterialDialogs.MaterialDialog.GetObject<global::AFollestad.MaterialDialogs.MaterialDialog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		global::Java.Lang.Integer[] p0 = (global::Java.Lang.Integer[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.Integer));
+		__this.SetSelectedIndices (p0);
+		if (p0 != null)
+			JNIEnv.CopyArray (p0, native_p0);
+	}
+#pragma warning restore 0169
+
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.afollestad.materialdialogs']/class[@name='MaterialDialog']/method[@name='setSelectedIndices' and count(parameter)=1 and parameter[1][@type='java.lang.Integer[]']]"
 	[Register ("setSelectedIndices", "([Ljava/lang/Integer;)V", "GetSetSelectedIndices_arrayLjava_lang_Integer_Handler")]
 	public unsafe virtual void SetSelectedIndices (global::Java.Lang.Integer[] p0)

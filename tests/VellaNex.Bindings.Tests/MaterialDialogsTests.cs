@@ -51,7 +51,34 @@ namespace VellaNex.Bindings.Tests
 			Assert.Same(dialog, choice.Dialog);
 			Assert.Equal("1 Sports", choice.Which + " " + choice.Text);
 			Assert.Same(dialog, buttons.Positive);
+
+			var input = new Input();
+			var list = new Pick();
+			var multi = new Picks();
+			new MaterialDialog.Builder(new Android.App.Activity()).Input("Name", "", input).ItemsCallback(list);
+			var indices = new[] { NewInteger(), NewInteger() };
+			var chosen = new Selection(new MaterialDialog.Builder(new Android.App.Activity()));
+
+			FromJava(typeof(MaterialDialog.IInputCallback), "OnInput").DynamicInvoke(IntPtr.Zero, input.Handle, dialog.Handle, new Java.Lang.String("Anna").Handle);
+			FromJava(typeof(MaterialDialog.IListCallback), "OnSelection").DynamicInvoke(IntPtr.Zero, list.Handle, dialog.Handle, IntPtr.Zero, 2, new Java.Lang.String("Movies").Handle);
+			object confirmed = FromJava(typeof(MaterialDialog.IListCallbackMultiChoice), "OnSelection")
+				.DynamicInvoke(IntPtr.Zero, multi.Handle, dialog.Handle, JNIEnv.NewArray(indices), JNIEnv.NewArray(new[] { "News", "Movies" }));
+			FromJava(typeof(MaterialDialog), "SetSelectedIndices").DynamicInvoke(IntPtr.Zero, chosen.Handle, JNIEnv.NewArray(indices));
+
+			Assert.Equal("Anna", input.Text);
+			Assert.Equal("2 Movies", list.Which + " " + list.Text);
+			Assert.Equal(true, confirmed);
+			Assert.Equal(indices, multi.Which);
+			Assert.Equal(new[] { "News", "Movies" }, multi.Text);
+			Assert.Equal(indices, chosen.Indices);
+
+			JNIEnv.CallLog.Clear();
+			Java.Lang.Object.GetObject<MaterialDialog.IInputCallback>(JNIEnv.StartCreateInstance("com/afollestad/materialdialogs/MaterialDialog$InputCallback", "()V"), JniHandleOwnership.TransferLocalRef)
+				.OnInput(dialog, "Bob");
+			Assert.Equal("onInput(com/afollestad/materialdialogs/MaterialDialog, Bob)", JNIEnv.CallLog.Select(c => c.MethodName + "(" + string.Join(", ", c.Arguments) + ")").Last());
 		}
+
+		static Java.Lang.Integer NewInteger() => new Java.Lang.Integer(JNIEnv.StartCreateInstance("java/lang/Integer", "()V"), JniHandleOwnership.TransferLocalRef);
 
 		/// <summary>The native method Java is given for a bound method: the handler its [Register] connector names.</summary>
 		static Delegate FromJava(Type type, string method)
@@ -74,6 +101,47 @@ namespace VellaNex.Bindings.Tests
 				Text = text.ToString();
 				return true;
 			}
+		}
+
+		sealed class Input : Java.Lang.Object, MaterialDialog.IInputCallback
+		{
+			public string Text;
+
+			public void OnInput(MaterialDialog dialog, Java.Lang.ICharSequence text) => Text = text.ToString();
+		}
+
+		sealed class Pick : Java.Lang.Object, MaterialDialog.IListCallback
+		{
+			public int Which;
+			public string Text;
+
+			public void OnSelection(MaterialDialog dialog, Android.Views.View view, int which, Java.Lang.ICharSequence text)
+			{
+				Which = which;
+				Text = text.ToString();
+			}
+		}
+
+		sealed class Picks : Java.Lang.Object, MaterialDialog.IListCallbackMultiChoice
+		{
+			public Java.Lang.Integer[] Which;
+			public string[] Text;
+
+			public bool OnSelection(MaterialDialog dialog, Java.Lang.Integer[] which, Java.Lang.ICharSequence[] text)
+			{
+				Which = which;
+				Text = text.Select(t => t.ToString()).ToArray();
+				return true;
+			}
+		}
+
+		sealed class Selection : MaterialDialog
+		{
+			public Java.Lang.Integer[] Indices;
+
+			public Selection(Builder builder) : base(builder) {}
+
+			public override void SetSelectedIndices(Java.Lang.Integer[] indices) => Indices = indices;
 		}
 
 		sealed class Buttons : MaterialDialog.ButtonCallback
