@@ -33,8 +33,8 @@ namespace VellaNex.RemoteTv.Core.Services
         {
             get
             {
-                // Milliseconds between 1970-01-01 and the current local clock.
-                var datetimeNow = (long)(DateTime.Now - new DateTime(1970, 1, 1)).TotalMilliseconds;
+                // Milliseconds between 1970-01-01 and the current UTC clock.
+                var datetimeNow = (long)(DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds;
                 var original = string.Format("{0}UZ{1}UZ{2}", UriConstant.ApiCloudServerUri.AppId, UriConstant.ApiCloudServerUri.AppKey, datetimeNow);
                 var sha1Result = _hashAlgorithmProvider.HashData(Encoding.UTF8.GetBytes(original));
                 var sb = new StringBuilder();
