@@ -26,12 +26,12 @@ namespace VellaNex.RemoteTv.Core.Services
         {
             this._sqliteConnectionFactory = sqliteConnectionFactory;
 
-            // Table creation runs in the background without being awaited, so a call made right
-            // after construction may reach a table that does not exist yet.
-            Task.Factory.StartNew(async () =>
+            // Table creation runs on a worker thread and is waited for, so the tables exist before
+            // any call made after construction.
+            Task.Run(async () =>
             {
                 await CreateTables();
-            });
+            }).Wait();
         }
 
         private async Task CreateTables()
