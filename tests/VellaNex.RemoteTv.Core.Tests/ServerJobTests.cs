@@ -379,7 +379,7 @@ namespace VellaNex.RemoteTv.Core.Tests
         {
             var openId = NewUser(true);
             var title = Server.Data.Channels[0].Programs[2].Title;
-            var comment = "好看 " + Guid.NewGuid().ToString("N");
+            var comment = "好看 & #1 " + Guid.NewGuid().ToString("N");
             var vm = Vm<ProgramDetailViewModel>();
 
             Assert.True(await vm.CommitUserComment(title, 4, comment));

@@ -3,6 +3,7 @@ using VellaNex.RemoteTv.Core.Interfaces;
 using VellaNex.RemoteTv.Core.Models.Business;
 using VellaNex.RemoteTv.Core.Models.Enums;
 using Newtonsoft.Json;
+using System;
 using System.Collections.Generic;
 using System.Net.Http;
 using System.Threading.Tasks;
@@ -342,11 +343,9 @@ namespace VellaNex.RemoteTv.Core.Services
         /// <returns></returns>
         public async Task<List<ProgramListItemInfo>> GetSearchProgram(string openId, string keyWord)
         {
-            // The keyword is inserted without URL encoding, so characters such as spaces, '&' or
-            // '#' reach the address unchanged.
             string uri = string.Format(UriConstant.ObrinixServerUri.Map["GET_SEARCH_PROGRAMS"],
                 openId,
-                keyWord);
+                Uri.EscapeDataString(keyWord ?? string.Empty));
 
             List<ProgramListItemInfo> programListItemInfos = null;
 
@@ -375,7 +374,7 @@ namespace VellaNex.RemoteTv.Core.Services
             // All values travel in the address (title {0}, open id {1}, score {2}, comment {3})
             // and the POST has no body, so a long comment makes the whole address longer.
             string uri = string.Format(UriConstant.ObrinixServerUri.Map["POST_PROGRAM_COMMENT"],
-                title, openId, score, comment);
+                title, openId, score, Uri.EscapeDataString(comment ?? string.Empty));
 
             bool isSuccess = false;
 
