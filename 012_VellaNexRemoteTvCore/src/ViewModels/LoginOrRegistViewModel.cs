@@ -38,6 +38,11 @@ namespace VellaNex.RemoteTv.Core.ViewModels
             Task.Factory.StartNew(async () =>
             {
                 UserInfo defautUserInfo = await _userManageService.GetUserInfo(ProgramOpenId);
+                if (defautUserInfo == null)
+                {
+                    Mvx.Trace("用户信息获取失败！");
+                    return;
+                }
                 // Both names point to the same object, so the edits below change the fetched user
                 // info itself.
                 UserInfo registedUserInfo = defautUserInfo;
@@ -78,6 +83,11 @@ namespace VellaNex.RemoteTv.Core.ViewModels
             Task.Factory.StartNew(async () =>
             {
                 UserInfo defautUserInfo = await _userManageService.GetUserInfo(ProgramOpenId);
+                if (defautUserInfo == null)
+                {
+                    Mvx.Trace("用户信息获取失败！");
+                    return;
+                }
                 UserInfo registedUserInfo = defautUserInfo;
 
                 // 构造默认注册用户信息。
