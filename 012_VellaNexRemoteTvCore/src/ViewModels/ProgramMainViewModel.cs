@@ -44,37 +44,45 @@ namespace VellaNex.RemoteTv.Core.ViewModels
                 bool isFirstInstalled = _settings.GetValue<bool>("IsAppFirstInstalled", true);
                 if (isFirstInstalled)
                 {
-                    // The flag is cleared before the background update starts, so the update is
-                    // attempted only once even if it fails; a failed post is only traced, never
-                    // retried.
+                    // The flag is cleared before the background update starts, so a second read
+                    // does not start another update; a failed post is only traced, never retried,
+                    // while an exception restores the flag so a later read tries again.
                     _settings.AddOrUpdateValue<bool>("IsAppFirstInstalled", false);
 
                     // StartNew with an async lambda yields a task wrapping the inner task; it is
                     // neither awaited nor observed, so the getter returns at once and exceptions
-                    // thrown inside are not surfaced here.
+                    // thrown inside are caught and traced there.
                     var updateUserInfoTask = Task.Factory.StartNew(async () =>
                     {
-                        var programOpenId = await _userManageService.GetProgramOpenId();
-                        // The fetched id is stored before ProgramOpenId is read on the next lines,
-                        // so the default record is built with the freshly stored id.
-                        _settings.AddOrUpdateValue<string>("ProgramOpenId", programOpenId);
-                        var defultUserInfo = new UserInfo()
+                        try
                         {
-                            Id = ProgramOpenId,
-                            VendorCode = "东方有线"
-                        };
-                        var updateResult = await _userManageService.PostUserInfo(defultUserInfo);
-                        if (updateResult)
-                        {
-                            // The local main user record is only overwritten after the server
-                            // accepted the post, keeping local and server copies consistent.
-                            var mainUserInfo = await _localRepositoryService.GetMainUserInfoAsync();
-                            mainUserInfo.BusinessUserInfo = defultUserInfo;
-                            await _localRepositoryService.UpdateMainUserInfoAsync(mainUserInfo);
+                            var programOpenId = await _userManageService.GetProgramOpenId();
+                            // The fetched id is stored before ProgramOpenId is read on the next lines,
+                            // so the default record is built with the freshly stored id.
+                            _settings.AddOrUpdateValue<string>("ProgramOpenId", programOpenId);
+                            var defultUserInfo = new UserInfo()
+                            {
+                                Id = ProgramOpenId,
+                                VendorCode = "东方有线"
+                            };
+                            var updateResult = await _userManageService.PostUserInfo(defultUserInfo);
+                            if (updateResult)
+                            {
+                                // The local main user record is only overwritten after the server
+                                // accepted the post, keeping local and server copies consistent.
+                                var mainUserInfo = await _localRepositoryService.GetMainUserInfoAsync();
+                                mainUserInfo.BusinessUserInfo = defultUserInfo;
+                                await _localRepositoryService.UpdateMainUserInfoAsync(mainUserInfo);
+                            }
+                            else
+                            {
+                                Mvx.Trace("用户信息更新失败！");
+                            }
                         }
-                        else
+                        catch (Exception ex)
                         {
-                            Mvx.Trace("用户信息更新失败！");
+                            _settings.AddOrUpdateValue<bool>("IsAppFirstInstalled", true);
+                            Mvx.Trace("用户信息更新失败！{0}", ex.Message);
                         }
                     });
 
