@@ -47,11 +47,17 @@ namespace VellaNex.RemoteTv.Core.ViewModels
                 return new string[] { };
             }
             UserDialogs.Instance.ShowLoading("数据加载中...");
-            var provinces = await _programBusinessService.GetProvinces(ProgramOpenId);
-            UserDialogs.Instance.HideLoading();
+            try
+            {
+                var provinces = await _programBusinessService.GetProvinces(ProgramOpenId);
 
-            // Only the Id of each province is passed to the view.
-            return provinces.Select(item => item.Id).ToArray();
+                // Only the Id of each province is passed to the view.
+                return provinces.Select(item => item.Id).ToArray();
+            }
+            finally
+            {
+                UserDialogs.Instance.HideLoading();
+            }
         }
 
         /// <summary>
@@ -65,10 +71,16 @@ namespace VellaNex.RemoteTv.Core.ViewModels
                 return new string[] { };
             }
             UserDialogs.Instance.ShowLoading("数据加载中...");
-            var citys = await _programBusinessService.GetCitys(ProgramOpenId, provinceId);
-            UserDialogs.Instance.HideLoading();
+            try
+            {
+                var citys = await _programBusinessService.GetCitys(ProgramOpenId, provinceId);
 
-            return citys.Select(item => item.Id).ToArray();
+                return citys.Select(item => item.Id).ToArray();
+            }
+            finally
+            {
+                UserDialogs.Instance.HideLoading();
+            }
         }
 
         /// <summary>
@@ -82,10 +94,16 @@ namespace VellaNex.RemoteTv.Core.ViewModels
                 return new string[] { };
             }
             UserDialogs.Instance.ShowLoading("数据加载中...");
-            var vendors = await _programBusinessService.GetVendors(ProgramOpenId, cityId);
-            UserDialogs.Instance.HideLoading();
+            try
+            {
+                var vendors = await _programBusinessService.GetVendors(ProgramOpenId, cityId);
 
-            return vendors.Select(item => item.Id).ToArray();
+                return vendors.Select(item => item.Id).ToArray();
+            }
+            finally
+            {
+                UserDialogs.Instance.HideLoading();
+            }
         }
 
         public string GetUserSelectedVendorFromLocalSettings()
