@@ -9,6 +9,8 @@ namespace VellaNex.RemoteTv.Core.Interfaces
     /// Every method takes the open id, which is fetched through
     /// IUserManageService.GetProgramOpenId. Each list-returning method resolves to null when the
     /// request fails, not to an empty list, so callers must check for null.
+    /// openId comes first in every method here, unlike URL templates such as GET_CITY that put it
+    /// last.
     /// </summary>
     public interface IProgramBusinessService
     {
@@ -59,6 +61,7 @@ namespace VellaNex.RemoteTv.Core.Interfaces
 
         /// <summary>
         /// 获取广播频道
+        /// Pub and Local select the radio list, and their int values are 0 and 1.
         /// </summary>
         /// <param name="openId"></param>
         /// <param name="radioChannelType"></param>
@@ -114,6 +117,7 @@ namespace VellaNex.RemoteTv.Core.Interfaces
 
         /// <summary>
         /// 发布评论
+        /// Score travels as a string, matching ProgramComment.Score.
         /// </summary>
         /// <param name="openId"></param>
         /// <param name="title"></param>

@@ -15,6 +15,7 @@ namespace VellaNex.RemoteTv.Core.Interfaces
 
         /// <summary>
         /// 提交节目注册信息
+        /// Reports success as a bool rather than returning the stored record.
         /// </summary>
         /// <param name="userInfo"></param>
         /// <returns></returns>
