@@ -5,9 +5,9 @@ namespace AFollestad.MaterialDialogs {
 	public partial class MaterialDialog {
 
 		/// <summary>
-		/// The rest of the single-choice callback invoker begun in MaterialDialog.8.cs. It wraps a
-		/// Java ListCallbackSingleChoice, and its handler is how Java reaches a managed
-		/// implementation of the interface.
+		/// The rest of the single-choice callback invoker begun in
+		/// MaterialDialog.ListTypeAndCallbacks.cs. It wraps a Java ListCallbackSingleChoice, and its
+		/// handler is how Java reaches a managed implementation of the interface.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/afollestad/materialdialogs/MaterialDialog$ListCallbackSingleChoice", DoNotGenerateAcw=true)]
 		internal partial class IListCallbackSingleChoiceInvoker {
